@@ -19,11 +19,11 @@ namespace LorriRia
             var names = typeof(APICore).Assembly.GetTypes()
                 .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
                 .Where(f => f.IsLiteral && f.FieldType == typeof(string))
-                .Select(f => new { Class = f.DeclaringType.Name, f.Name, Value = (string)f.GetRawConstantValue() })
+                .Select(f => new { f.DeclaringType, f.Name, Value = (string)f.GetRawConstantValue() })
                 .ToList();
-            foreach (var inClass in names.GroupBy(n => n.Class))
+            foreach (var inClass in names.GroupBy(n => n.DeclaringType))
             {
-                Assert.Empty(inClass.GroupBy(n => n.Value).Where(g => g.Count() > 1).Select(g => inClass.Key + ": " + g.Key));
+                Assert.Empty(inClass.GroupBy(n => n.Value).Where(g => g.Count() > 1).Select(g => inClass.Key.FullName + ": " + g.Key));
             }
             var queues = names.Where(n => n.Name.StartsWith("MQ_")).ToList();
             Assert.True(queues.Count >= 16, queues.Count + " message-queue names found");
